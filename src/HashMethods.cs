@@ -26,8 +26,7 @@ namespace LicenseGenerator
             {
                 sb.Append(h.ToString("x2"));
             }
-            string hashString = sb.ToString();
-            return hashString;
+            return sb.ToString();
         }
 
         public static string GetSign(string data)
